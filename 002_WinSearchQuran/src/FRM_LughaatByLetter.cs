@@ -108,13 +108,11 @@ namespace WinSearchQuran
                 dgvDetail.Columns["LUGHAT"].Visible = false;
                 dgvDetail.Columns["MEANING"].Visible = false;
                 dgvDetail.Columns["SURAT_ID"].Visible = false;
-                // Column lookup by name ignores case, so "Arabic_Word" finds the ARABIC_WORD
-                // column.
-                dgvDetail.Columns["Arabic_Word"].DefaultCellStyle.Font = new Font("Muhammadi Quranic Font", 18);
+                dgvDetail.Columns["ARABIC_WORD"].DefaultCellStyle.Font = new Font("Muhammadi Quranic Font", 18);
                 dgvDetail.Columns["SURAT_NAME"].HeaderText = "سورۃ";
                 dgvDetail.Columns["SURAT_NAME"].DefaultCellStyle.Font = new Font("ALVI NASTALEEQ", 18);
                 dgvDetail.Columns["AAYAT_ID"].HeaderText = "آیت نمبر";
-                dgvDetail.Columns["Arabic_Word"].HeaderText = "لفظ";
+                dgvDetail.Columns["ARABIC_WORD"].HeaderText = "لفظ";
                 dgvDetail.Columns["WORD_ID"].HeaderText = "لفظ نمبر";
                 // Each row is counted as 46 pixels, plus one for the header. For example, 13 rows
                 // give 644 and the height is left as it is, while 14 rows give 690 and it is
