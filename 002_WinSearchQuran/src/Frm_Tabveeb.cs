@@ -140,7 +140,7 @@ namespace WinSearchQuran
                     rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                    rtbAayat.SelectionFont = fon3;
+                    rtbAayat1.SelectionFont = fon3;
                     rtbAayat1.SelectionColor = Color.Blue;
                     rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                     rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -225,7 +225,7 @@ namespace WinSearchQuran
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fon3;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -254,7 +254,7 @@ namespace WinSearchQuran
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fon3;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -284,7 +284,7 @@ namespace WinSearchQuran
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fon3;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -334,7 +334,7 @@ namespace WinSearchQuran
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fon3;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -383,7 +383,7 @@ namespace WinSearchQuran
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fon3;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -456,7 +456,7 @@ namespace WinSearchQuran
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fon3;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());

@@ -39,6 +39,9 @@ namespace WinSearchQuran.Tests
             Assert.Equal("اللہ ہی ہر تعریف کا حق دار ہے اور وہی سب کا پالنے والا ہے۔", main.Text);
             Assert.StartsWith("الحمد لله رب العالمين\nسب تعریف", Verse);
             Assert.Equal("1 / 4", Counter);
+            RichTextBox verse = Get<RichTextBox>(form, "rtbAayat1");
+            verse.Select(verse.Text.IndexOf("All praise"), 10);
+            Assert.Equal(15, verse.SelectionFont.Size);
             Act(() => Get<RadioButton>(form, "rbtEng").Checked = true);
             Assert.Equal("Allah alone deserves all praise, and he is the Lord of all.", main.Text);
             ChooseTopic("ت", 1);
