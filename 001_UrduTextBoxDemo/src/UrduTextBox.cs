@@ -36,7 +36,6 @@ namespace UrduTextBoxDemo
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             
-            this.SelectionStart = this.Text.Length;
             e.Handled = handled;
 
             if(!handled)
@@ -46,13 +45,13 @@ namespace UrduTextBoxDemo
         }
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            handled = (e.KeyCode == Keys.Space || e.KeyCode == Keys.Oemcomma || e.KeyCode == Keys.Decimal
+            handled = !e.Control && (e.KeyCode == Keys.Space || e.KeyCode == Keys.Oemcomma || e.KeyCode == Keys.Decimal
                 || e.KeyCode == Keys.OemQuestion || e.KeyCode == Keys.OemPipe || e.KeyCode == Keys.OemBackslash
                 || e.KeyCode == Keys.OemSemicolon || e.KeyCode == Keys.OemQuotes || e.KeyCode == Keys.OemOpenBrackets
                 || e.KeyCode == Keys.OemCloseBrackets || ((int)e.KeyCode >= 48 && (int)e.KeyCode <=57
                 || ((int)e.KeyCode >=65 && (int)e.KeyCode <=90) ));
             
-            StringBuilder builder = new StringBuilder(this.Text);
+            StringBuilder builder = new StringBuilder();
 
             switch(e.KeyCode)
             {
@@ -114,7 +113,7 @@ namespace UrduTextBoxDemo
                     break;
                 case Keys.J:builder.Append(e.Shift ? "ض" :"ج");
                     break;
-                case Keys.K:builder.Append(e.Shift ? "خ" :"ك");
+                case Keys.K:builder.Append(e.Shift ? "خ" :"ک");
                     break;
                 case Keys.L:builder.Append(e.Shift ? "ؒ" :"ل");
                     break;
@@ -171,7 +170,9 @@ namespace UrduTextBoxDemo
            
 
 
-            this.Text = builder.ToString();
+            if (handled)
+                this.SelectedText = builder.ToString();
+            base.OnKeyDown(e);
             
             
 

@@ -61,12 +61,26 @@ namespace WinSearchQuran.Tests
         {
             Form keyboard = Menu(Open(new Search_By_aayat()), "urduKeyboardToolStripMenuItem1");
             UrduTextBox box = Get<UrduTextBox>(keyboard, "urduTextBox1");
-            foreach (Keys key in new[] { Keys.S, Keys.L, Keys.A, Keys.M, Keys.Space, Keys.A | Keys.Shift, Keys.D1, Keys.D9, Keys.K | Keys.Shift })
+            int notified = 0;
+            box.KeyDown += delegate { notified++; };
+            foreach (Keys key in new[] { Keys.S, Keys.L, Keys.A, Keys.M, Keys.Space, Keys.A | Keys.Shift, Keys.D1, Keys.D9, Keys.K | Keys.Shift, Keys.K })
                 Call(box, "OnKeyDown", new KeyEventArgs(key));
-            Assert.Equal("سلام \u200Cآ١٩خ", box.Text);
+            Assert.Equal("سلام \u200Cآ١٩خک", box.Text);
+            Assert.Equal(10, notified);
             var press = new KeyPressEventArgs('s');
             Call(box, "OnKeyPress", press);
             Assert.True(press.Handled);
+
+            // A letter takes the place of the selection, at the caret; Control shortcuts add none.
+            box.Select(1, 3);
+            Call(box, "OnKeyDown", new KeyEventArgs(Keys.B));
+            Assert.Equal("سب \u200Cآ١٩خک", box.Text);
+            Assert.Equal(2, box.SelectionStart);
+            Call(box, "OnKeyDown", new KeyEventArgs(Keys.A | Keys.Control));
+            press = new KeyPressEventArgs('\u0001');
+            Call(box, "OnKeyPress", press);
+            Assert.False(press.Handled);
+            Assert.Equal("سب \u200Cآ١٩خک", box.Text);
         }
     }
 }
