@@ -173,12 +173,12 @@ SELECT id, word, num FROM split WHERE word <> '';
 
 -- Arabic_Search lists a letter's words by fixed positions in the sorted distinct word list, so
 -- each letter's block is padded with filler words ("ب 00001" sorts before every real ب word) up
--- to the block's last row. The row before each block's listed range is its first filler.
+-- to the block's last row.
 CREATE TEMP TABLE block (letter TEXT, last_row INTEGER, fillers INTEGER);
-INSERT INTO block (letter, last_row) VALUES ('ا',3860),('ب',4783),('ت',5934),('ث',5994),('ج',6215),
-    ('ح',6500),('خ',6743),('د',6889),('ذ',6993),('ر',7368),('ز',7460),('س',7846),('ش',8034),('ص',8205),
-    ('ض',8264),('ط',8364),('ظ',8441),('ع',8906),('غ',9019),('ف',10343),('ق',10681),('ك',11025),
-    ('ل',12187),('م',13392),('ن',14011),('ه',14094),('و',17480),('ي',19421),('ھ',19454),('ۆ',19458);
+INSERT INTO block (letter, last_row) VALUES ('ا',3861),('ب',4784),('ت',5935),('ث',5995),('ج',6216),
+    ('ح',6501),('خ',6744),('د',6890),('ذ',6994),('ر',7369),('ز',7461),('س',7847),('ش',8035),('ص',8206),
+    ('ض',8265),('ط',8365),('ظ',8442),('ع',8907),('غ',9020),('ف',10344),('ق',10682),('ك',11026),
+    ('ل',12188),('م',13393),('ن',14012),('ه',14095),('و',17481),('ي',19422),('ھ',19455),('ۆ',19459);
 UPDATE block SET fillers = last_row - ifnull((SELECT max(b.last_row) FROM block b WHERE b.last_row < block.last_row), -1)
     - (SELECT count(DISTINCT Arabic_Text) FROM ArabicSubjects_pak
        WHERE replace(replace(replace(substr(Arabic_Text, 1, 1), 'أ', 'ا'), 'إ', 'ا'), 'آ', 'ا') = block.letter);

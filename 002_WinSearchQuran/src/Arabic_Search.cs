@@ -50,11 +50,11 @@ namespace WinSearchQuran
                             //alif
                             listBox1.Items.Clear();
                             // Bounds are row positions in the sorted DISTINCT result, not letter
-                            // codes. The upper bound is exclusive, so this loop adds rows 0 to
-                            // 3860, which is 3861 words. The ranges hold only while the table
+                            // codes. Both bounds are inclusive, so this loop adds rows 0 to
+                            // 3861, which is 3862 words. The ranges hold only while the table
                             // contents and the ORDER BY stay the same: one word added or removed
                             // shifts every later range.
-                            for (int a = 0; a < 3861; a++)
+                            for (int a = 0; a <= 3861; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -68,9 +68,9 @@ namespace WinSearchQuran
                         {
                             //bey
                             listBox1.Items.Clear();
-                            // Range 3862 to 4783 gives 4784 - 3862 = 922 entries, which is the
-                            // count label3 then shows.
-                            for (int a = 3862; a < 4784; a++)
+                            // Range 3862 to 4784 gives 4784 - 3862 + 1 = 923 entries, which is
+                            // the count label3 then shows.
+                            for (int a = 3862; a <= 4784; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -82,7 +82,7 @@ namespace WinSearchQuran
                         {
                             //tey
                             listBox1.Items.Clear();
-                            for (int a = 4785; a < 5935; a++)
+                            for (int a = 4785; a <= 5935; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -93,7 +93,7 @@ namespace WinSearchQuran
                     case 4:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 5936; a < 5995; a++)
+                            for (int a = 5936; a <= 5995; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -104,7 +104,7 @@ namespace WinSearchQuran
                     case 5:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 5996; a < 6216; a++)
+                            for (int a = 5996; a <= 6216; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -115,7 +115,7 @@ namespace WinSearchQuran
                     case 6:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 6217; a < 6501; a++)
+                            for (int a = 6217; a <= 6501; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -126,7 +126,7 @@ namespace WinSearchQuran
                     case 7:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 6502; a < 6744; a++)
+                            for (int a = 6502; a <= 6744; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -137,7 +137,7 @@ namespace WinSearchQuran
                     case 8:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 6745; a < 6890; a++)
+                            for (int a = 6745; a <= 6890; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -148,7 +148,7 @@ namespace WinSearchQuran
                     case 9:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 6891; a < 6994; a++)
+                            for (int a = 6891; a <= 6994; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -159,7 +159,7 @@ namespace WinSearchQuran
                     case 10:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 6995; a < 7369; a++)
+                            for (int a = 6995; a <= 7369; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -170,7 +170,7 @@ namespace WinSearchQuran
                     case 11:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 7370; a < 7461; a++)
+                            for (int a = 7370; a <= 7461; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -181,7 +181,7 @@ namespace WinSearchQuran
                     case 12:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 7462; a < 7847; a++)
+                            for (int a = 7462; a <= 7847; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -192,7 +192,7 @@ namespace WinSearchQuran
                     case 13:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 7848; a < 8035; a++)
+                            for (int a = 7848; a <= 8035; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -203,7 +203,7 @@ namespace WinSearchQuran
                     case 14:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 8036; a < 8206; a++)
+                            for (int a = 8036; a <= 8206; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -214,7 +214,7 @@ namespace WinSearchQuran
                     case 15:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 8207; a < 8265; a++)
+                            for (int a = 8207; a <= 8265; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -225,7 +225,7 @@ namespace WinSearchQuran
                     case 16:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 8266; a < 8365; a++)
+                            for (int a = 8266; a <= 8365; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -236,7 +236,7 @@ namespace WinSearchQuran
                     case 17:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 8366; a < 8442; a++)
+                            for (int a = 8366; a <= 8442; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -247,7 +247,7 @@ namespace WinSearchQuran
                     case 18:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 8443; a < 8907; a++)
+                            for (int a = 8443; a <= 8907; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -258,7 +258,7 @@ namespace WinSearchQuran
                     case 19:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 8908; a < 9020; a++)
+                            for (int a = 8908; a <= 9020; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -269,7 +269,7 @@ namespace WinSearchQuran
                     case 20:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 9021; a < 10344; a++)
+                            for (int a = 9021; a <= 10344; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -280,7 +280,7 @@ namespace WinSearchQuran
                     case 21:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 10345; a < 10682; a++)
+                            for (int a = 10345; a <= 10682; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -291,7 +291,7 @@ namespace WinSearchQuran
                     case 22:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 10683; a < 11026; a++)
+                            for (int a = 10683; a <= 11026; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -302,7 +302,7 @@ namespace WinSearchQuran
                     case 23:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 11027; a < 12188; a++)
+                            for (int a = 11027; a <= 12188; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -313,7 +313,7 @@ namespace WinSearchQuran
                     case 24:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 12189; a < 13393; a++)
+                            for (int a = 12189; a <= 13393; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -324,7 +324,7 @@ namespace WinSearchQuran
                     case 25:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 13394; a < 14012; a++)
+                            for (int a = 13394; a <= 14012; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -336,13 +336,13 @@ namespace WinSearchQuran
                         {
                             listBox1.Items.Clear();
                             // This letter's words lie in two separate blocks of the sorted list,
-                            // so two loops append them in turn; the count shown is 3385 + 3 =
-                            // 3388.
-                            for (int a = 14096; a < 17481; a++)
+                            // so two loops append them in turn; the count shown is 3386 + 4 =
+                            // 3390.
+                            for (int a = 14096; a <= 17481; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
-                            for (int a = 19456; a < 19459; a++)
+                            for (int a = 19456; a <= 19459; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -355,12 +355,12 @@ namespace WinSearchQuran
                             listBox1.Items.Clear();
                             // The rows for this letter come before those of case 26 in the sorted
                             // list, so case number does not follow row order here. Two blocks give
-                            // 82 + 32 = 114 words.
-                            for (int a = 14013; a < 14095; a++)
+                            // 83 + 33 = 116 words.
+                            for (int a = 14013; a <= 14095; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
-                            for (int a = 19423; a < 19455; a++)
+                            for (int a = 19423; a <= 19455; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }
@@ -371,7 +371,7 @@ namespace WinSearchQuran
                     case 28:
                         {
                             listBox1.Items.Clear();
-                            for (int a = 17482; a < 19422; a++)
+                            for (int a = 17482; a <= 19422; a++)
                             {
                                 listBox1.Items.Add(ds.Tables[0].Rows[a][0].ToString());
                             }

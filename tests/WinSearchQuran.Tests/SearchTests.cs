@@ -37,11 +37,13 @@ namespace WinSearchQuran.Tests
             Arabic_Search form = Open(new Arabic_Search());
             Act(() => Get<ComboBox>(form, "comboBox1").SelectedIndex = 1);
             ListBox words = Get<ListBox>(form, "listBox1");
-            Assert.Equal(922, words.Items.Count);
+            Assert.Equal(923, words.Items.Count);
             Assert.Contains("برب", words.Items.Cast<string>());
-            Assert.Equal("حرف... ب\n\t  ٹوٹل ریکارڈز... 922", Get<Label>(form, "label3").Text);
+            // The last row of a letter's range is listed too.
+            Assert.Equal("بسم", words.Items[922]);
+            Assert.Equal("حرف... ب\n\t  ٹوٹل ریکارڈز... 923", Get<Label>(form, "label3").Text);
             Act(() => Get<ComboBox>(form, "comboBox1").SelectedIndex = 26);
-            Assert.Equal(114, words.Items.Count);
+            Assert.Equal(116, words.Items.Count);
             Assert.Contains("هو", words.Items.Cast<string>());
             Assert.Empty(Boxes);
         }
