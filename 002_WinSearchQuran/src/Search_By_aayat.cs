@@ -75,6 +75,9 @@ namespace WinSearchQuran
         {
             try
             {
+                // Clearing the list for another chapter raises this with no item selected.
+                if (listBox1.SelectedItem == null)
+                    return;
                 // The designer starts these checkboxes disabled. They become usable once a verse
                 // has been picked.
                 a.Enabled = true;

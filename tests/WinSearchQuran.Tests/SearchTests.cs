@@ -19,6 +19,7 @@ namespace WinSearchQuran.Tests
             Assert.Equal("ہر اس چیز کے شر سے جو اس نے پیدا کی", Get<RichTextBox>(form, "ur").Text);
             Assert.Equal("2. Har us cheez ke shar se jo us ne paida ki", Get<RichTextBox>(form, "ro").Text);
             Assert.Equal("from the evil of what he has created,", Get<RichTextBox>(form, "English").Text);
+            Act(() => verses.SelectedIndex = -1);
             Act(() => Get<ComboBox>(form, "comboBox1").SelectedIndex = 0);
             Assert.Equal(7, verses.Items.Count);
             foreach (var pair in new[] { new[] { "a", "ar" }, new[] { "u", "ur" }, new[] { "ru", "ro" }, new[] { "eng", "English" } })
