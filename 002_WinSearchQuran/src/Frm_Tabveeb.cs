@@ -153,6 +153,7 @@ namespace WinSearchQuran
                 }
                 else
                 {
+                    dtAayat = new DataTable();
                     rtbAayat1.Text = "No Aayaat Found";
                     lblCurrentTotal.Text = "0 / 0";
                 }

@@ -70,7 +70,11 @@ namespace WinSearchQuran.Tests
             Act(() => Click(form, "lblPrevious_Click"));
             Act(() => Click(form, "lblPrevious_Click"));
             Assert.Equal("1 / 4", Counter);
-            Assert.Equal(new[] { "No more Aayat found", "No more Aayat found" }, Boxes);
+            // A topic citing no verses leaves nothing of the last one's to page through.
+            ChooseTopic("ت", 1);
+            Act(() => Click(form, "pbNext_Click"));
+            Assert.Equal("No Aayaat Found", Verse);
+            Assert.Equal(new[] { "No more Aayat found", "No more Aayat found", "No more Aayat found" }, Boxes);
         }
 
         [Fact]
