@@ -10,6 +10,8 @@ namespace WinSearchQuran
             {
                 components.Dispose();
             }
+            if (disposing && con != null)
+                con.Close();
             base.Dispose(disposing);
         }
 

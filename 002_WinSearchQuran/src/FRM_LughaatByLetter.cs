@@ -180,6 +180,7 @@ namespace WinSearchQuran
                 EngSize = Convert.ToInt16(dt1.Rows[2]["FONTSIZE"].ToString());
 
                 FontCon.Close();
+                con.Close();
 
             }
             catch (Exception ex)

@@ -454,10 +454,10 @@ namespace WinSearchQuran
                         button1.Enabled = true;
 
                         //***Highlight Searching Word *************
-                        substr = textBox2.Text;
+                        substr = textBox2.Text.Trim();
                         // The word is padded with spaces to match the query pattern, so the
-                        // selection covers the word and one space on each side. This uses the box
-                        // text as typed, not trimmed like the query. Both strings are upper-cased
+                        // selection covers the word and one space on each side. The box text is
+                        // trimmed like the query. Both strings are upper-cased
                         // for a case-insensitive match. The index found in the upper-cased copy is
                         // then applied to the original text, which works as long as upper-casing
                         // keeps the length. If the padded word is absent, IndexOf returns -1 and
@@ -465,6 +465,7 @@ namespace WinSearchQuran
                         substr = " " + substr + " ";
                         //searching search box word in Roman Urdu
                         RomanUrdu.Select(RomanUrdu.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
+                        RomanUrdu.Focus();
 
                     }
                     else
@@ -727,13 +728,14 @@ namespace WinSearchQuran
                         button1.Enabled = true;
 
                         //***Highlight Searching Word *************
-                        substr = txtEng.Text;
+                        substr = txtEng.Text.Trim();
                         // This uses the same padded, case-insensitive lookup as the Roman Urdu
                         // search, applied to the English pane. A -1 from IndexOf makes Select
                         // throw.
                         substr = " " + substr + " ";
                         //searching search box word in English
                         English.Select(English.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
+                        English.Focus();
 
                     }
                     else
@@ -1054,6 +1056,7 @@ namespace WinSearchQuran
                         int lne = search.Trim().Length;
                         //searching search box word in Urdu
                         Urdu.Select(strt, lne);
+                        Urdu.Focus();
 
                     }
                     else
@@ -1123,7 +1126,7 @@ namespace WinSearchQuran
                 //Roman Urdu
                 if (radioButton1.Checked)
                 {
-                    substr = textBox2.Text;
+                    substr = textBox2.Text.Trim();
                     substr = " " + substr + " ";
                     //searching search box word in Roman Urdu
                     RomanUrdu.Select(RomanUrdu.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
@@ -1137,7 +1140,7 @@ namespace WinSearchQuran
                 if (radioButton2.Checked)
                 {
                     //get text from urdu search box
-                    substr = urduTextBox1.Text;
+                    substr = urduTextBox1.Text.Trim();
                     //searching search box word in Urdu
                     Urdu.Select(Urdu.Text.IndexOf(substr), substr.Length);
                     Urdu.Focus();
@@ -1145,7 +1148,7 @@ namespace WinSearchQuran
                 //English
                 if (radioButton3.Checked)
                 {
-                    substr = txtEng.Text;
+                    substr = txtEng.Text.Trim();
                     substr = " " + substr + " ";
                     //searching search box word in English
                     English.Select(English.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
@@ -1183,7 +1186,7 @@ namespace WinSearchQuran
                     //Roman Urdu
                     if (radioButton1.Checked)
                     {
-                        substr = textBox2.Text;
+                        substr = textBox2.Text.Trim();
                         substr = " " + substr + " ";
                         //searching search box word in Roman Urdu
                         RomanUrdu.Select(RomanUrdu.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
@@ -1195,8 +1198,6 @@ namespace WinSearchQuran
                     {
                         //get text from urdu search box
                         substr = urduTextBox1.Text.Trim();
-                        // The box text is trimmed here, while lblFirst and lblLast search for the
-                        // Urdu text as typed.
                         int strt = Urdu.Text.IndexOf(substr.Trim());
                         int lne = substr.Trim().Length;
 
@@ -1208,7 +1209,7 @@ namespace WinSearchQuran
                     //English
                     if (radioButton3.Checked)
                     {
-                        substr = txtEng.Text;
+                        substr = txtEng.Text.Trim();
                         substr = " " + substr + " ";
                         //searching search box word in English
                         English.Select(English.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
@@ -1251,7 +1252,7 @@ namespace WinSearchQuran
                     //Roman Urdu
                     if (radioButton1.Checked)
                     {
-                        substr = textBox2.Text;
+                        substr = textBox2.Text.Trim();
                         substr = " " + substr + " ";
                         //searching search box word in Roman Urdu
                         RomanUrdu.Select(RomanUrdu.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
@@ -1272,7 +1273,7 @@ namespace WinSearchQuran
                     //English
                     if (radioButton3.Checked)
                     {
-                        substr = txtEng.Text;
+                        substr = txtEng.Text.Trim();
                         substr = " " + substr + " ";
                         //searching search box word in English
                         English.Select(English.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
@@ -1314,7 +1315,7 @@ namespace WinSearchQuran
                 //Roman Urdu
                 if (radioButton1.Checked)
                 {
-                    substr = textBox2.Text;
+                    substr = textBox2.Text.Trim();
                     substr = " " + substr + " ";
                     //searching search box word in Roman Urdu
                     RomanUrdu.Select(RomanUrdu.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
@@ -1325,7 +1326,7 @@ namespace WinSearchQuran
                 if (radioButton2.Checked)
                 {
                     //get text from urdu search box
-                    substr = urduTextBox1.Text;
+                    substr = urduTextBox1.Text.Trim();
                     //searching search box word in Urdu
                     Urdu.Select(Urdu.Text.IndexOf(substr), substr.Length);
                     Urdu.Focus();
@@ -1333,7 +1334,7 @@ namespace WinSearchQuran
                 //English
                 if (radioButton3.Checked)
                 {
-                    substr = txtEng.Text;
+                    substr = txtEng.Text.Trim();
                     substr = " " + substr + " ";
                     //searching search box word in English
                     English.Select(English.Text.ToUpper().IndexOf(substr.ToUpper()), substr.Length);
@@ -1438,6 +1439,8 @@ namespace WinSearchQuran
             {
                 components.Dispose();
             }
+            if (disposing && con != null)
+                con.Close();
             base.Dispose(disposing);
         }
 

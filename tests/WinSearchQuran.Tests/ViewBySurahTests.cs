@@ -42,8 +42,9 @@ namespace WinSearchQuran.Tests
         [Fact]
         public void Roman_Urdu_search_fills_the_panes_and_selects_the_word()
         {
-            Search(114, "textBox2", "logon", "textBox2_KeyPress");
+            Search(114, "textBox2", " logon", "textBox2_KeyPress");
             Assert.Equal("Total Records.... 4", Status);
+            Assert.True(Get<RichTextBox>(form, "RomanUrdu").Focused);
             Assert.Equal("قل أعوذ برب الناس", Get<RichTextBox>(form, "Arabic").Text);
             Assert.Equal("کہو میں لوگوں کے رب کی پناہ مانگتا ہوں", Get<RichTextBox>(form, "Urdu").Text);
             Assert.Equal("Say: I seek refuge with the Lord of the people,", Get<RichTextBox>(form, "English").Text);
@@ -65,6 +66,7 @@ namespace WinSearchQuran.Tests
             Assert.Equal("Total Records.... 4", Status);
             Assert.Equal("من شر ما خلق", Get<RichTextBox>(form, "Arabic").Text);
             Assert.Equal("شر", Get<RichTextBox>(form, "Urdu").SelectedText);
+            Assert.True(Get<RichTextBox>(form, "Urdu").Focused);
             Search(1, "urduTextBox1", "رب", "lblUrdu_Click");
             Assert.Equal("Total Records.... 1", Status);
             Assert.Empty(Boxes);
@@ -75,9 +77,10 @@ namespace WinSearchQuran.Tests
         {
             Act(() => Get<RadioButton>(form, "radioButton3").Checked = true);
             Assert.True(Get<TextBox>(form, "txtEng").Visible);
-            Search(113, "txtEng", "evil", "txtEng_KeyPress");
+            Search(113, "txtEng", "evil ", "txtEng_KeyPress");
             Assert.Equal("Total Records.... 4", Status);
             Assert.Equal(" evil ", Get<RichTextBox>(form, "English").SelectedText);
+            Assert.True(Get<RichTextBox>(form, "English").Focused);
             Search(1, "txtEng", "praise", "lblEnglish_Click");
             Assert.Equal("Total Records.... 1", Status);
             Assert.Equal("الحمد لله رب العالمين", Get<RichTextBox>(form, "Arabic").Text);
@@ -87,7 +90,7 @@ namespace WinSearchQuran.Tests
         [Fact]
         public void Paging_moves_through_the_results_and_stops_at_either_end()
         {
-            Search(114, "textBox2", "logon", "textBox2_KeyPress");
+            Search(114, "textBox2", "logon ", "textBox2_KeyPress");
             RichTextBox arabic = Get<RichTextBox>(form, "Arabic");
             Act(() => Click(form, "lblNext_Click"));
             Assert.Equal("Current Aayat: 114.2            Total Records: 4", Status);
