@@ -12,7 +12,7 @@ namespace WinSearchQuran.Tests
     /// <summary>
     /// Opens the program's forms under Mono's Windows Forms, reaches their controls and handlers,
     /// and closes the message boxes they show. The sample database must be installed first
-    /// (002_WinSearchQuran/install-db.sh).
+    /// (WinSearchQuran/install-db.sh).
     /// </summary>
     public abstract class UI : IDisposable
     {
