@@ -48,8 +48,8 @@ namespace UrduTextBoxDemo
             handled = !e.Control && (e.KeyCode == Keys.Space || e.KeyCode == Keys.Oemcomma || e.KeyCode == Keys.Decimal
                 || e.KeyCode == Keys.OemQuestion || e.KeyCode == Keys.OemPipe || e.KeyCode == Keys.OemBackslash
                 || e.KeyCode == Keys.OemSemicolon || e.KeyCode == Keys.OemQuotes || e.KeyCode == Keys.OemOpenBrackets
-                || e.KeyCode == Keys.OemCloseBrackets || ((int)e.KeyCode >= 48 && (int)e.KeyCode <=57
-                || ((int)e.KeyCode >=65 && (int)e.KeyCode <=90) ));
+                || e.KeyCode == Keys.OemCloseBrackets || (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9
+                || (e.KeyCode >= Keys.A && e.KeyCode <= Keys.Z) ));
             
             StringBuilder builder = new StringBuilder();
 
