@@ -31,25 +31,25 @@ namespace WinSearchQuran
             this.ViewLabel = new System.Windows.Forms.Label();
             this.FileLabel = new System.Windows.Forms.Label();
             this.CM_Help = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.aboutUsToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.verificationToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.urduKeyboardToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.arabicEnglishTransitionTableToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.CM_Subjects = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.urduSubjectsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.englishSubjectsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.urduSubjectsToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.CM_View = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.bySurahToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.byParahToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.bySurahToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.CM_Search = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.byAayatToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.byWordToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.byArabicWordToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.byArabicWordToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.CM_File = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.label4 = new System.Windows.Forms.Label();
             this.button1 = new System.Windows.Forms.Button();
-            this.cerificate1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.certificate1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificate2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificate3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificate4ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -255,31 +255,31 @@ namespace WinSearchQuran
             // 
             this.CM_Help.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(234)))), ((int)(((byte)(191)))));
             this.CM_Help.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.aboutUsToolStripMenuItem1,
             this.verificationToolStripMenuItem1,
-            this.toolStripMenuItem3,
             this.urduKeyboardToolStripMenuItem1,
             this.arabicEnglishTransitionTableToolStripMenuItem1});
             this.CM_Help.Name = "CM_Help";
             this.CM_Help.Size = new System.Drawing.Size(246, 92);
             // 
+            // aboutUsToolStripMenuItem1
+            // 
+            this.aboutUsToolStripMenuItem1.Name = "aboutUsToolStripMenuItem1";
+            this.aboutUsToolStripMenuItem1.Size = new System.Drawing.Size(245, 22);
+            this.aboutUsToolStripMenuItem1.Text = "About Us";
+            this.aboutUsToolStripMenuItem1.Click += new System.EventHandler(this.aboutUsToolStripMenuItem1_Click);
+            // 
             // verificationToolStripMenuItem1
             // 
-            this.verificationToolStripMenuItem1.Name = "verificationToolStripMenuItem1";
-            this.verificationToolStripMenuItem1.Size = new System.Drawing.Size(245, 22);
-            this.verificationToolStripMenuItem1.Text = "About Us";
-            this.verificationToolStripMenuItem1.Click += new System.EventHandler(this.verificationToolStripMenuItem1_Click);
-            // 
-            // toolStripMenuItem3
-            // 
-            this.toolStripMenuItem3.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.cerificate1ToolStripMenuItem,
+            this.verificationToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.certificate1ToolStripMenuItem,
             this.certificate2ToolStripMenuItem,
             this.certificate3ToolStripMenuItem,
             this.certificate4ToolStripMenuItem});
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(245, 22);
-            this.toolStripMenuItem3.Text = "Verification && Certificates";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.verificationToolStripMenuItem1.Name = "verificationToolStripMenuItem1";
+            this.verificationToolStripMenuItem1.Size = new System.Drawing.Size(245, 22);
+            this.verificationToolStripMenuItem1.Text = "Verification && Certificates";
+            this.verificationToolStripMenuItem1.Click += new System.EventHandler(this.verificationToolStripMenuItem1_Click);
             // 
             // urduKeyboardToolStripMenuItem1
             // 
@@ -298,16 +298,16 @@ namespace WinSearchQuran
             // 
             this.CM_Subjects.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(234)))), ((int)(((byte)(191)))));
             this.CM_Subjects.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.urduSubjectsToolStripMenuItem,
+            this.englishSubjectsToolStripMenuItem,
             this.urduSubjectsToolStripMenuItem1});
             this.CM_Subjects.Name = "CM_Subjects";
             this.CM_Subjects.Size = new System.Drawing.Size(160, 48);
             // 
-            // urduSubjectsToolStripMenuItem
+            // englishSubjectsToolStripMenuItem
             // 
-            this.urduSubjectsToolStripMenuItem.Name = "urduSubjectsToolStripMenuItem";
-            this.urduSubjectsToolStripMenuItem.Size = new System.Drawing.Size(159, 22);
-            this.urduSubjectsToolStripMenuItem.Text = "English Subjects";
+            this.englishSubjectsToolStripMenuItem.Name = "englishSubjectsToolStripMenuItem";
+            this.englishSubjectsToolStripMenuItem.Size = new System.Drawing.Size(159, 22);
+            this.englishSubjectsToolStripMenuItem.Text = "English Subjects";
             // 
             // urduSubjectsToolStripMenuItem1
             // 
@@ -319,17 +319,17 @@ namespace WinSearchQuran
             // 
             this.CM_View.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(234)))), ((int)(((byte)(191)))));
             this.CM_View.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.bySurahToolStripMenuItem1,
+            this.byParahToolStripMenuItem1,
             this.bySurahToolStripMenuItem});
             this.CM_View.Name = "CM_View";
             this.CM_View.Size = new System.Drawing.Size(121, 48);
             // 
-            // bySurahToolStripMenuItem1
+            // byParahToolStripMenuItem1
             // 
-            this.bySurahToolStripMenuItem1.Name = "bySurahToolStripMenuItem1";
-            this.bySurahToolStripMenuItem1.Size = new System.Drawing.Size(120, 22);
-            this.bySurahToolStripMenuItem1.Text = "By Parah";
-            this.bySurahToolStripMenuItem1.Click += new System.EventHandler(this.bySurahToolStripMenuItem1_Click);
+            this.byParahToolStripMenuItem1.Name = "byParahToolStripMenuItem1";
+            this.byParahToolStripMenuItem1.Size = new System.Drawing.Size(120, 22);
+            this.byParahToolStripMenuItem1.Text = "By Parah";
+            this.byParahToolStripMenuItem1.Click += new System.EventHandler(this.byParahToolStripMenuItem1_Click);
             // 
             // bySurahToolStripMenuItem
             // 
@@ -342,25 +342,25 @@ namespace WinSearchQuran
             // 
             this.CM_Search.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(234)))), ((int)(((byte)(191)))));
             this.CM_Search.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.byAayatToolStripMenuItem1,
             this.byWordToolStripMenuItem1,
-            this.byArabicWordToolStripMenuItem,
             this.byArabicWordToolStripMenuItem1});
             this.CM_Search.Name = "CM_Search";
             this.CM_Search.Size = new System.Drawing.Size(219, 70);
+            // 
+            // byAayatToolStripMenuItem1
+            // 
+            this.byAayatToolStripMenuItem1.Name = "byAayatToolStripMenuItem1";
+            this.byAayatToolStripMenuItem1.Size = new System.Drawing.Size(218, 22);
+            this.byAayatToolStripMenuItem1.Text = "By Aayat";
+            this.byAayatToolStripMenuItem1.Click += new System.EventHandler(this.byAayatToolStripMenuItem1_Click);
             // 
             // byWordToolStripMenuItem1
             // 
             this.byWordToolStripMenuItem1.Name = "byWordToolStripMenuItem1";
             this.byWordToolStripMenuItem1.Size = new System.Drawing.Size(218, 22);
-            this.byWordToolStripMenuItem1.Text = "By Aayat";
+            this.byWordToolStripMenuItem1.Text = "By Word (Complete Quran)";
             this.byWordToolStripMenuItem1.Click += new System.EventHandler(this.byWordToolStripMenuItem1_Click);
-            // 
-            // byArabicWordToolStripMenuItem
-            // 
-            this.byArabicWordToolStripMenuItem.Name = "byArabicWordToolStripMenuItem";
-            this.byArabicWordToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
-            this.byArabicWordToolStripMenuItem.Text = "By Word (Complete Quran)";
-            this.byArabicWordToolStripMenuItem.Click += new System.EventHandler(this.byArabicWordToolStripMenuItem_Click);
             // 
             // byArabicWordToolStripMenuItem1
             // 
@@ -407,12 +407,12 @@ namespace WinSearchQuran
             this.button1.Visible = false;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
-            // cerificate1ToolStripMenuItem
+            // certificate1ToolStripMenuItem
             // 
-            this.cerificate1ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(234)))), ((int)(((byte)(191)))));
-            this.cerificate1ToolStripMenuItem.Name = "cerificate1ToolStripMenuItem";
-            this.cerificate1ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.cerificate1ToolStripMenuItem.Text = "Certificate&1";
+            this.certificate1ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(234)))), ((int)(((byte)(191)))));
+            this.certificate1ToolStripMenuItem.Name = "certificate1ToolStripMenuItem";
+            this.certificate1ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.certificate1ToolStripMenuItem.Text = "Certificate&1";
             // 
             // certificate2ToolStripMenuItem
             // 
@@ -484,25 +484,25 @@ namespace WinSearchQuran
         private System.Windows.Forms.Label ViewLabel;
         private System.Windows.Forms.Label FileLabel;
         private System.Windows.Forms.ContextMenuStrip CM_Help;
+        private System.Windows.Forms.ToolStripMenuItem aboutUsToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem verificationToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
         private System.Windows.Forms.ToolStripMenuItem urduKeyboardToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem arabicEnglishTransitionTableToolStripMenuItem1;
         private System.Windows.Forms.ContextMenuStrip CM_Subjects;
-        private System.Windows.Forms.ToolStripMenuItem urduSubjectsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem englishSubjectsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem urduSubjectsToolStripMenuItem1;
         private System.Windows.Forms.ContextMenuStrip CM_View;
-        private System.Windows.Forms.ToolStripMenuItem bySurahToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem byParahToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem bySurahToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip CM_Search;
+        private System.Windows.Forms.ToolStripMenuItem byAayatToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem byWordToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem byArabicWordToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem byArabicWordToolStripMenuItem1;
         private System.Windows.Forms.ContextMenuStrip CM_File;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.ToolStripMenuItem cerificate1ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem certificate1ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificate2ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificate3ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificate4ToolStripMenuItem;

@@ -520,13 +520,13 @@ namespace WinSearchQuran
             this.Close();
         }
 
-        private void byWordToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void byAayatToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             new Search_By_aayat().Show();
         }
         
 
-        private void byArabicWordToolStripMenuItem_Click(object sender, EventArgs e)
+        private void byWordToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             new Search_By_Word_New().Show();
         }
@@ -537,7 +537,7 @@ namespace WinSearchQuran
             new Arabic_Search().Show();
         }
 
-        private void bySurahToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void byParahToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             new View_By_Parah().Show();
         }
@@ -547,14 +547,14 @@ namespace WinSearchQuran
             new View_By_Surah().Show();
         }
 
-        private void verificationToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void aboutUsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             new AboutUs().Show();
         }
 
        
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void verificationToolStripMenuItem1_Click(object sender, EventArgs e)
         {
 
         }

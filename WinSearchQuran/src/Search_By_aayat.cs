@@ -170,7 +170,7 @@ namespace WinSearchQuran
             }
         }
 
-        private void bySurahToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void byParahToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             View_By_Parah v = new View_By_Parah();
             v.Show();
@@ -211,14 +211,14 @@ namespace WinSearchQuran
             v.Show();
         }
 
-        private void byWordToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void byAayatToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             // Opens another instance of this same form.
             Search_By_aayat v = new Search_By_aayat();
             v.Show();
         }
 
-        private void byArabicWordToolStripMenuItem_Click(object sender, EventArgs e)
+        private void byWordToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Search_By_Word_New v = new Search_By_Word_New();
             v.Show();
@@ -230,13 +230,13 @@ namespace WinSearchQuran
             a.Show();
         }
 
-        private void verificationToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void aboutUsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             AboutUs a = new AboutUs();
             a.Show();
         }
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void verificationToolStripMenuItem1_Click(object sender, EventArgs e)
         {
 
         }
@@ -252,16 +252,7 @@ namespace WinSearchQuran
             this.Close();
         }
 
-        private void aboutUsToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-
-        }
-
         private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void byAayatToolStripMenuItem1_Click(object sender, EventArgs e)
         {
         }
 

@@ -19,12 +19,12 @@ namespace WinSearchQuran.Tests
         public void Each_menu_item_opens_its_screen_and_Exit_closes_the_form()
         {
             var common = new[] {
-                Tuple.Create("byArabicWordToolStripMenuItem", typeof(Search_By_Word_New)),
+                Tuple.Create("byWordToolStripMenuItem1", typeof(Search_By_Word_New)),
                 Tuple.Create("byArabicWordToolStripMenuItem1", typeof(Arabic_Search)),
-                Tuple.Create("bySurahToolStripMenuItem1", typeof(View_By_Parah)),
+                Tuple.Create("byParahToolStripMenuItem1", typeof(View_By_Parah)),
                 Tuple.Create("bySurahToolStripMenuItem", typeof(View_By_Surah)),
-                Tuple.Create("byWordToolStripMenuItem1", typeof(Search_By_aayat)),
-                Tuple.Create("verificationToolStripMenuItem1", typeof(AboutUs)),
+                Tuple.Create("byAayatToolStripMenuItem1", typeof(Search_By_aayat)),
+                Tuple.Create("aboutUsToolStripMenuItem1", typeof(AboutUs)),
                 Tuple.Create("urduKeyboardToolStripMenuItem1", typeof(Keyboard)) };
             var surah = new[] {
                 Tuple.Create("byWordToolStripMenuItem1", typeof(Search_By_Word_New)),

@@ -90,7 +90,7 @@ namespace WinSearchQuran.Tests
         public void View_By_Parah_lists_the_paras_and_shows_a_paras_verses()
         {
             Form form = Open(new Arabic_Search());
-            Act(() => Get<ToolStripMenuItem>(form, "bySurahToolStripMenuItem1").PerformClick());
+            Act(() => Get<ToolStripMenuItem>(form, "byParahToolStripMenuItem1").PerformClick());
             View_By_Parah parah = Opened<View_By_Parah>();
             ListBox paras = Get<ListBox>(parah, "listBox1");
             RichTextBox main = Get<RichTextBox>(parah, "MainBox");
