@@ -25,7 +25,7 @@ namespace WinSearchQuran
             this.rbAayat = new System.Windows.Forms.RadioButton();
             this.rbLughat = new System.Windows.Forms.RadioButton();
             this.cmbRoot = new System.Windows.Forms.ComboBox();
-            this.cmbSurah = new System.Windows.Forms.ComboBox();
+            this.cmbAlphabets = new System.Windows.Forms.ComboBox();
             this.label1 = new System.Windows.Forms.Label();
             this.lblAyat = new System.Windows.Forms.Label();
             this.dgvDetail = new System.Windows.Forms.DataGridView();
@@ -48,7 +48,7 @@ namespace WinSearchQuran
             this.pnlMain.Controls.Add(this.rbAayat);
             this.pnlMain.Controls.Add(this.rbLughat);
             this.pnlMain.Controls.Add(this.cmbRoot);
-            this.pnlMain.Controls.Add(this.cmbSurah);
+            this.pnlMain.Controls.Add(this.cmbAlphabets);
             this.pnlMain.Controls.Add(this.label1);
             this.pnlMain.Controls.Add(this.lblAyat);
             this.pnlMain.Location = new System.Drawing.Point(395, 12);
@@ -124,17 +124,17 @@ namespace WinSearchQuran
             this.cmbRoot.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.cmbRoot.Size = new System.Drawing.Size(127, 32);
             this.cmbRoot.TabIndex = 56;
-            this.cmbRoot.SelectedIndexChanged += new System.EventHandler(this.cmbAayat_SelectedIndexChanged);
+            this.cmbRoot.SelectedIndexChanged += new System.EventHandler(this.cmbRoot_SelectedIndexChanged);
             // 
-            // cmbSurah
+            // cmbAlphabets
             // 
-            this.cmbSurah.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(208)))), ((int)(((byte)(149)))));
-            this.cmbSurah.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbSurah.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmbSurah.FormattingEnabled = true;
-            this.cmbSurah.IntegralHeight = false;
-            this.cmbSurah.ItemHeight = 24;
-            this.cmbSurah.Items.AddRange(new object[] {
+            this.cmbAlphabets.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(194)))), ((int)(((byte)(208)))), ((int)(((byte)(149)))));
+            this.cmbAlphabets.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAlphabets.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmbAlphabets.FormattingEnabled = true;
+            this.cmbAlphabets.IntegralHeight = false;
+            this.cmbAlphabets.ItemHeight = 24;
+            this.cmbAlphabets.Items.AddRange(new object[] {
             "أ",
             "ب",
             "ت",
@@ -163,12 +163,12 @@ namespace WinSearchQuran
             "ھ",
             "و",
             "ي"});
-            this.cmbSurah.Location = new System.Drawing.Point(294, 22);
-            this.cmbSurah.Name = "cmbSurah";
-            this.cmbSurah.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.cmbSurah.Size = new System.Drawing.Size(88, 32);
-            this.cmbSurah.TabIndex = 55;
-            this.cmbSurah.SelectedIndexChanged += new System.EventHandler(this.cmbSurah_SelectedIndexChanged);
+            this.cmbAlphabets.Location = new System.Drawing.Point(294, 22);
+            this.cmbAlphabets.Name = "cmbAlphabets";
+            this.cmbAlphabets.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.cmbAlphabets.Size = new System.Drawing.Size(88, 32);
+            this.cmbAlphabets.TabIndex = 55;
+            this.cmbAlphabets.SelectedIndexChanged += new System.EventHandler(this.cmbAlphabets_SelectedIndexChanged);
             // 
             // label1
             // 
@@ -318,7 +318,7 @@ namespace WinSearchQuran
 
         private System.Windows.Forms.Panel pnlMain;
         private System.Windows.Forms.ComboBox cmbRoot;
-        private System.Windows.Forms.ComboBox cmbSurah;
+        private System.Windows.Forms.ComboBox cmbAlphabets;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lblAyat;
         private TranslucentPanel translucentPanel1;

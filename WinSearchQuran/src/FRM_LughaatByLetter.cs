@@ -31,7 +31,7 @@ namespace WinSearchQuran
           
         }
 
-        private void cmbSurah_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbAlphabets_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -51,7 +51,7 @@ namespace WinSearchQuran
                 // OleDb binds ? placeholders by position, and the parameter name is ignored, so
                 // the order of AddWithValue calls must match the order of the placeholders.
                 OleDbDataAdapter da = new OleDbDataAdapter("SELECT ROOT FROM ONLYLUGHAAT WHERE HARF = ? ORDER BY ROOT", con);
-                da.SelectCommand.Parameters.AddWithValue("@HARF", cmbSurah.Text.ToString());
+                da.SelectCommand.Parameters.AddWithValue("@HARF", cmbAlphabets.Text.ToString());
                 DataTable dt = new DataTable();
                 da.Fill(dt);
 
@@ -76,7 +76,7 @@ namespace WinSearchQuran
 
 
 
-        private void cmbAayat_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbRoot_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {

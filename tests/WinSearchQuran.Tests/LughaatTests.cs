@@ -16,7 +16,7 @@ namespace WinSearchQuran.Tests
 
         void ChooseRoot(string letter, string root)
         {
-            Act(() => Get<ComboBox>(form, "cmbSurah").SelectedItem = letter);
+            Act(() => Get<ComboBox>(form, "cmbAlphabets").SelectedItem = letter);
             Act(() => Get<ComboBox>(form, "cmbRoot").SelectedItem = root);
         }
 
@@ -26,9 +26,9 @@ namespace WinSearchQuran.Tests
             Assert.Equal("Muhammadi Quranic Font", Get<string>(form, "ArabicFont"));
             Assert.Equal(16, Get<int>(form, "UrduSize"));
             Assert.Equal("Verdana", Get<string>(form, "EngFont"));
-            Act(() => Get<ComboBox>(form, "cmbSurah").SelectedItem = "ر");
+            Act(() => Get<ComboBox>(form, "cmbAlphabets").SelectedItem = "ر");
             Assert.Equal(new[] { "ر ب ب", "ر ح م" }, Get<ComboBox>(form, "cmbRoot").Items.Cast<string>());
-            Act(() => Get<ComboBox>(form, "cmbSurah").SelectedItem = "ش");
+            Act(() => Get<ComboBox>(form, "cmbAlphabets").SelectedItem = "ش");
             Assert.Equal(new[] { "ش ر ر" }, Get<ComboBox>(form, "cmbRoot").Items.Cast<string>());
             Assert.Empty(Boxes);
         }
