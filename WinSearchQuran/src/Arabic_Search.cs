@@ -434,13 +434,13 @@ namespace WinSearchQuran
 
                 // Trimmed so surrounding spaces in the list text do not block the equality match
                 // on Arabic_text or the highlight search below.
-                string str10 = listBox1.SelectedItem.ToString().Trim();
+                string word = listBox1.SelectedItem.ToString().Trim();
                 // The join returns one row per verse entry for the word, ordered by Aayat_id. The
                 // column names read in the loop must match this select list.
                 adapter = new OleDbDataAdapter("SELECT TBA.ArabicWO_AayatNo,TBA.ayat_number,TBA.Surat_Name_urdu,TBA.only_aayat_no FROM ArabicSubjects_pak as ARS inner join tbl_ayaat as TBA on ARS.aayat_no=TBA.ayat_number where ARS.Arabic_text=? ORDER BY ARS.Aayat_id", con);
                 // OLE DB parameters are positional: the name is ignored and this value fills the
                 // single ? in the query.
-                adapter.SelectCommand.Parameters.AddWithValue("?", str10);
+                adapter.SelectCommand.Parameters.AddWithValue("?", word);
                 ds = new DataSet();
                 adapter.Fill(ds, "ArabicSubjectsSearch");
                 // Table 0 is the new search result, since ds was just replaced.
@@ -463,11 +463,11 @@ namespace WinSearchQuran
                 int lastIndex = 0;
                 // When the word does not occur in the text, lastIndex is -1 and the loop below
                 // never runs.
-                lastIndex = MainBox.Text.LastIndexOf(str10);
+                lastIndex = MainBox.Text.LastIndexOf(word);
                 while (startIndex <= lastIndex)
                 {
-                    int index = MainBox.Find(str10, startIndex, RichTextBoxFinds.None);
-                    MainBox.Select(index, str10.Length);
+                    int index = MainBox.Find(word, startIndex, RichTextBoxFinds.None);
+                    MainBox.Select(index, word.Length);
                     MainBox.SelectionBackColor = Color.Yellow;
                     // Advancing one character instead of the word's length also finds overlapping
                     // occurrences. The loop stops once the search start passes the last
