@@ -39,8 +39,7 @@ namespace WinSearchQuran
                 // throws, Close is skipped, and the State check covers a connection left open.
                 if (con == null)
                 {
-                    CLS_Connection conn = new CLS_Connection();
-                    con = conn.getConnected();
+                    con = new CLS_Connection().getConnected();
                 }
 
                 if (con.State != System.Data.ConnectionState.Open)
@@ -82,8 +81,7 @@ namespace WinSearchQuran
             {
                 if (con == null)
                 {
-                    CLS_Connection conn = new CLS_Connection();
-                    con = conn.getConnected();
+                    con = new CLS_Connection().getConnected();
                 }
 
                 if (con.State != System.Data.ConnectionState.Open)
@@ -142,8 +140,7 @@ namespace WinSearchQuran
             {
                 if (con == null)
                 {
-                    CLS_Connection conn = new CLS_Connection();
-                    con = conn.getConnected();
+                    con = new CLS_Connection().getConnected();
                 }
 
                 if (con.State != System.Data.ConnectionState.Open)
@@ -152,8 +149,7 @@ namespace WinSearchQuran
                 }
                 if (FontCon == null)
                 {
-                    CLS_Connection conn = new CLS_Connection();
-                    FontCon = conn.getFontConnection();
+                    FontCon = new CLS_Connection().getFontConnection();
                 }
 
                 if (FontCon.State != System.Data.ConnectionState.Open)
@@ -195,8 +191,7 @@ namespace WinSearchQuran
             {
                 if (con == null)
                 {
-                    CLS_Connection conn = new CLS_Connection();
-                    con = conn.getConnected();
+                    con = new CLS_Connection().getConnected();
                 }
                 if (con.State != System.Data.ConnectionState.Open)
                 {

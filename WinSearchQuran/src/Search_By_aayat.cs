@@ -172,8 +172,7 @@ namespace WinSearchQuran
 
         private void byParahToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            View_By_Parah v = new View_By_Parah();
-            v.Show();
+            new View_By_Parah().Show();
         }
 
         private void FileLabel_MouseHover(object sender, EventArgs e)
@@ -207,33 +206,28 @@ namespace WinSearchQuran
 
         private void bySurahToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            View_By_Surah v = new View_By_Surah();
-            v.Show();
+            new View_By_Surah().Show();
         }
 
         private void byAayatToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             // Opens another instance of this same form.
-            Search_By_aayat v = new Search_By_aayat();
-            v.Show();
+            new Search_By_aayat().Show();
         }
 
         private void byWordToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Search_By_Word_New v = new Search_By_Word_New();
-            v.Show();
+            new Search_By_Word_New().Show();
         }
 
         private void byArabicWordToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Arabic_Search a = new Arabic_Search();
-            a.Show();
+            new Arabic_Search().Show();
         }
 
         private void aboutUsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            AboutUs a = new AboutUs();
-            a.Show();
+            new AboutUs().Show();
         }
 
         private void verificationToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -243,8 +237,7 @@ namespace WinSearchQuran
 
         private void urduKeyboardToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Keyboard n = new Keyboard();
-            n.Show();
+            new Keyboard().Show();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
