@@ -50,7 +50,7 @@ namespace WinSearchQuran
                 // OleDb binds ? placeholders by position, and the parameter name is ignored, so
                 // the order of AddWithValue calls must match the order of the placeholders.
                 OleDbDataAdapter da = new OleDbDataAdapter("SELECT ROOT FROM ONLYLUGHAAT WHERE HARF = ? ORDER BY ROOT", con);
-                da.SelectCommand.Parameters.AddWithValue("@HARF", cmbAlphabets.Text.ToString());
+                da.SelectCommand.Parameters.AddWithValue("@HARF", cmbAlphabets.Text);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
 
@@ -95,7 +95,7 @@ namespace WinSearchQuran
                 lblTotalRec.Visible = true;
                 OleDbDataAdapter da = new OleDbDataAdapter("SELECT SURAT_ID,SURAT_NAME,AAYAT_ID,WORD_ID,ARABIC_WORD,LUGHAT,MEANING FROM LUGHAAT WHERE " +
                     "ROOT = ? ORDER BY SURAT_ID,AAYAT_ID,WORD_ID", con);
-                da.SelectCommand.Parameters.AddWithValue("@ROOT", cmbRoot.Text.ToString());
+                da.SelectCommand.Parameters.AddWithValue("@ROOT", cmbRoot.Text);
                 
                 DataTable dt = new DataTable();
                 da.Fill(dt);
@@ -294,7 +294,7 @@ namespace WinSearchQuran
                     CMain3.SelectionFont = new Font("Alvi Nastaleeq", 25, FontStyle.Underline);
                     CMain3.SelectionAlignment = HorizontalAlignment.Center;
                     CMain3.SelectionColor = Color.Blue;
-                    CMain3.AppendText(cmbRoot.Text.ToString());
+                    CMain3.AppendText(cmbRoot.Text);
                     CMain3.AppendText("\n\n");
 
                     CMain3.SelectionColor = Color.Black;
@@ -318,7 +318,7 @@ namespace WinSearchQuran
                     CMain3.SelectionFont = new Font("Alvi Nastaleeq", 25, FontStyle.Underline);
                     CMain3.SelectionAlignment = HorizontalAlignment.Center;
                     CMain3.SelectionColor = Color.Blue;
-                    CMain3.AppendText(cmbRoot.Text.ToString());
+                    CMain3.AppendText(cmbRoot.Text);
                     CMain3.AppendText("\n\n");
 
                     CMain3.SelectionColor = Color.Black;
@@ -364,7 +364,7 @@ namespace WinSearchQuran
                     CMain3.SelectionFont = new Font("Alvi Nastaleeq", 25, FontStyle.Underline);
                     CMain3.SelectionAlignment = HorizontalAlignment.Center;
                     CMain3.SelectionColor = Color.Blue;
-                    CMain3.AppendText(cmbRoot.Text.ToString());
+                    CMain3.AppendText(cmbRoot.Text);
                     CMain3.AppendText("\n\n");
                     CMain3.SelectionColor = Color.Black;
                     CMain3.SelectionAlignment = HorizontalAlignment.Right;
@@ -401,7 +401,7 @@ namespace WinSearchQuran
                     CMain3.SelectionFont = new Font("Alvi Nastaleeq", 25, FontStyle.Underline);
                     CMain3.SelectionAlignment = HorizontalAlignment.Center;
                     CMain3.SelectionColor = Color.Blue;
-                    CMain3.AppendText(cmbRoot.Text.ToString());
+                    CMain3.AppendText(cmbRoot.Text);
                     CMain3.AppendText("\n\n");
 
                     CMain3.SelectionColor = Color.Black;

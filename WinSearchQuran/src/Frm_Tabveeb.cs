@@ -48,7 +48,7 @@ namespace WinSearchQuran
                 // OleDb binds "?" placeholders by position, so the "@HARF" name is not used for
                 // matching. Trim matters because the last letter in the list ends in a no-break
                 // space, which Trim removes before comparing with HARF.
-                dtrTopics.SelectCommand.Parameters.AddWithValue("@HARF", cmbAlphabets.Text.Trim().ToString());
+                dtrTopics.SelectCommand.Parameters.AddWithValue("@HARF", cmbAlphabets.Text.Trim());
                 DataTable dtTopics = new DataTable();
                 dtrTopics.Fill(dtTopics);
                 // The list is cleared only after Fill succeeds, so a failed query leaves the
@@ -85,7 +85,7 @@ namespace WinSearchQuran
                 curRec = 0;
                 lblNext.Enabled = true;
                 OleDbDataAdapter dtrTopics = new OleDbDataAdapter(@"SELECT  TAB_DESC,REF_AAYAT,ENG FROM TABVEEB WHERE TAB_TOPICS = ?  ORDER BY SNO", con);
-                dtrTopics.SelectCommand.Parameters.AddWithValue("@TAB_TOPICS", lstTopics.Text.ToString());
+                dtrTopics.SelectCommand.Parameters.AddWithValue("@TAB_TOPICS", lstTopics.Text);
                 dtTabveeb = new DataTable();
                 dtrTopics.Fill(dtTabveeb);
                 MainBox.SelectionFont = fon2;
@@ -114,7 +114,7 @@ namespace WinSearchQuran
                         // The generated names "@p0", "@p1" and so on only keep the names unique.
                         // Binding is by position, so parameters must be added in the same order as
                         // the placeholders.
-                        cmdAayat.Parameters.AddWithValue("@p" + cmdAayat.Parameters.Count.ToString(), str.Trim().ToString());
+                        cmdAayat.Parameters.AddWithValue("@p" + cmdAayat.Parameters.Count.ToString(), str.Trim());
 
                     }
                     // This drops the trailing comma, so "?,?,?," becomes "?,?,?". Split always
@@ -473,7 +473,7 @@ namespace WinSearchQuran
         {
             // This passes whichever language is currently displayed. The window is not modal, so
             // several can be open at once.
-            FRM_TabveebText frm = new FRM_TabveebText(MainBox.Text.ToString());
+            FRM_TabveebText frm = new FRM_TabveebText(MainBox.Text);
             frm.Show();
             frm.BringToFront();
         }

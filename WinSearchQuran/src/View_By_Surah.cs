@@ -250,7 +250,7 @@ namespace WinSearchQuran
                 // List position i maps to surat_ID i + 1. This holds only while the IDs run 1, 2,
                 // 3 ... without gaps, in the order the load query sorted them.
                 int surahID = listBox1.SelectedIndex + 1;
-                string search = textBox2.Text.ToString().Trim();
+                string search = textBox2.Text.Trim();
                 adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,english_Words from tbl_ayaat  where surat_ID=" + surahID + " and ayat_description like ? order by ayat_ID asc", con);
                 // OleDb binds parameters by position, so the name "@search" is ignored and this
                 // value fills the single "?" in the query. The trimmed word gets a space on each
@@ -331,14 +331,14 @@ namespace WinSearchQuran
                     RomanUrdu.Text = ds.Tables["tbl_ayaat"].Rows[rec][1].ToString();
                     Urdu.Text = ds.Tables["tbl_ayaat"].Rows[rec][2].ToString();
                     English.Text = ds.Tables["tbl_ayaat"].Rows[rec][4].ToString();
-                    tex = RomanUrdu.Text.ToString();
+                    tex = RomanUrdu.Text;
 
                     // The current verse number is cut from the Roman Urdu text: everything before
                     // its first space, less one more character. For "12. ..." the first space is
                     // at index 3, so Substring(0, 2) gives "12". If the text has no space, or
                     // starts with one, the length goes negative and Substring throws, which the
                     // catch below reports.
-                    this.textBox3.Text = "Current Aayat Number.... " + tex.Substring(0, tex.IndexOf(" ") - 1).ToString() + "          Total Records.... " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
+                    this.textBox3.Text = "Current Aayat Number.... " + tex.Substring(0, tex.IndexOf(" ") - 1) + "          Total Records.... " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
                     rec++;
                     button2.Enabled = true;
                     button3.Enabled = true;
@@ -422,7 +422,7 @@ namespace WinSearchQuran
                 {
                     ds.Clear();
                     int surahID = listBox1.SelectedIndex + 1;
-                    string search = textBox2.Text.ToString().Trim();
+                    string search = textBox2.Text.Trim();
                     adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,English_Words from tbl_ayaat  where surat_ID=" + surahID + " and ayat_description like ? order by ayat_ID asc", con);
                     adapter.SelectCommand.Parameters.AddWithValue("@search", "% " + search + " %");
                     adapter.Fill(ds, "tbl_ayaat");
@@ -489,7 +489,7 @@ namespace WinSearchQuran
                 {
                     ds.Clear();
                     int surahID = listBox1.SelectedIndex + 1;
-                    string search = textBox1.Text.ToString().Trim();
+                    string search = textBox1.Text.Trim();
 
                     //************** Searching Textbox in Urdu *****************************
                     adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,English_Words from tbl_ayaat  where surat_ID=" + surahID + " and urdu_words like ? order by ayat_Id asc", con);
@@ -548,7 +548,7 @@ namespace WinSearchQuran
             }
             catch (Exception ee)
             {
-                MessageBox.Show(ee.Message.ToString());
+                MessageBox.Show(ee.Message);
             }
         }
 
@@ -562,7 +562,7 @@ namespace WinSearchQuran
             }
             catch (Exception ee)
             {
-                MessageBox.Show(ee.Message.ToString());
+                MessageBox.Show(ee.Message);
             }
 
         }
@@ -594,7 +594,7 @@ namespace WinSearchQuran
             }
             catch (Exception ee)
             {
-                MessageBox.Show(ee.Message.ToString());
+                MessageBox.Show(ee.Message);
             }
         }
 
@@ -621,7 +621,7 @@ namespace WinSearchQuran
             }
             catch (Exception ee)
             {
-                MessageBox.Show(ee.Message.ToString());
+                MessageBox.Show(ee.Message);
             }
         }
 
@@ -635,7 +635,7 @@ namespace WinSearchQuran
             {
                 ds.Clear();
                 int surahID = listBox1.SelectedIndex + 1;
-                string search = textBox1.Text.ToString().Trim();//Full Text Search
+                string search = textBox1.Text.Trim();//Full Text Search
 
                 //************** Searching Textbox in Urdu *****************************
                 adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,English_Words from tbl_ayaat  where surat_ID=" + surahID + " and urdu_words like ? order by ayat_Id asc", con);
@@ -698,7 +698,7 @@ namespace WinSearchQuran
                 {
                     ds.Clear();
                     int surahID = listBox1.SelectedIndex + 1;
-                    string search = txtEng.Text.ToString().Trim();
+                    string search = txtEng.Text.Trim();
                     adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,English_Words from tbl_ayaat  where surat_ID=" + surahID + " and English_Words like ? order by ayat_ID asc", con);
                     adapter.SelectCommand.Parameters.AddWithValue("@search", "% " + search + " %");
                     adapter.Fill(ds, "tbl_ayaat");
@@ -757,7 +757,7 @@ namespace WinSearchQuran
             {
                 ds.Clear();
                 int surahID = listBox1.SelectedIndex + 1;
-                string search = txtEng.Text.ToString().Trim();    //Full Text Search
+                string search = txtEng.Text.Trim();    //Full Text Search
 
                 //************** Searching Textbox in English *****************************
                 adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,English_Words from tbl_ayaat  where surat_ID=" + surahID + " and English_Words like ? order by ayat_ID asc", con);
@@ -831,7 +831,7 @@ namespace WinSearchQuran
             }
             catch (Exception ee)
             {
-                MessageBox.Show(ee.Message.ToString());
+                MessageBox.Show(ee.Message);
             }
 
             btnEng.Visible = true;
@@ -855,7 +855,7 @@ namespace WinSearchQuran
 
                 ds.Clear();
                 int surahID = listBox1.SelectedIndex + 1;
-                string search = txtEng.Text.ToString().Trim();      //Full Text Search
+                string search = txtEng.Text.Trim();      //Full Text Search
 
                 //************** Searching Textbox in English *****************************
                 adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,English_Words from tbl_ayaat  where surat_ID=" + surahID + " and English_Words like ? order by ayat_ID asc", con);
@@ -907,7 +907,7 @@ namespace WinSearchQuran
 
                 ds.Clear();
                 int surahID = listBox1.SelectedIndex + 1;
-                string search = textBox2.Text.ToString().Trim();  //Full Text Search
+                string search = textBox2.Text.Trim();  //Full Text Search
 
                 //************** Searching Textbox in Roman Urdu *****************************
                 adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,English_Words from tbl_ayaat  where surat_ID=" + surahID + " and ayat_description like ? order by ayat_ID asc", con);
@@ -959,7 +959,7 @@ namespace WinSearchQuran
 
                 ds.Clear();
                 int surahID = listBox1.SelectedIndex + 1;
-                string search = urduTextBox1.Text.ToString().Trim();    //Full Text Search
+                string search = urduTextBox1.Text.Trim();    //Full Text Search
 
                 //************** Searching Textbox in Urdu *****************************
                 adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,English_Words from tbl_ayaat  where surat_ID=" + surahID + " and urdu_words like ? order by ayat_Id asc", con);
@@ -1019,7 +1019,7 @@ namespace WinSearchQuran
 
                     ds.Clear();
                     int surahID = listBox1.SelectedIndex + 1;
-                    string search = urduTextBox1.Text.ToString().Trim();
+                    string search = urduTextBox1.Text.Trim();
                     adapter = new OleDbDataAdapter("select ayat_number,ayat_description,urdu_words,ArabicWO_AayatNo,English_Words from tbl_ayaat  where surat_ID=" + surahID + " and urdu_words like ? order by ayat_Id asc", con);
                     adapter.SelectCommand.Parameters.AddWithValue("@search", "% " + search + " %");
                     adapter.Fill(ds, "tbl_ayaat");
@@ -1096,7 +1096,7 @@ namespace WinSearchQuran
             }
             catch (Exception ee)
             {
-                MessageBox.Show(ee.Message.ToString());
+                MessageBox.Show(ee.Message);
             }
         }
 
@@ -1121,7 +1121,7 @@ namespace WinSearchQuran
                 // The value is read by column name, so it does not depend on the query's column
                 // order.
                 string aay = ds.Tables["tbl_ayaat"].Rows[rec]["ayat_number"].ToString();
-                this.textBox3.Text = "Current Aayat: "+ aay.ToString()  + "            Total Records: " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
+                this.textBox3.Text = "Current Aayat: "+ aay + "            Total Records: " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
                 //**********************Search Highlight Search Box data in Study Now ************
                 //Roman Urdu
                 if (radioButton1.Checked)
@@ -1159,7 +1159,7 @@ namespace WinSearchQuran
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString());
+                MessageBox.Show(er.Message);
             }
         }
 
@@ -1179,7 +1179,7 @@ namespace WinSearchQuran
                     Urdu.Text = ds.Tables["tbl_ayaat"].Rows[rec][2].ToString();
                     English.Text = ds.Tables["tbl_ayaat"].Rows[rec][4].ToString();
                     string aay = ds.Tables["tbl_ayaat"].Rows[rec]["ayat_number"].ToString();
-                    this.textBox3.Text = "Current Aayat: "+ aay.ToString() + "            Total Records: " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
+                    this.textBox3.Text = "Current Aayat: "+ aay + "            Total Records: " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
                     button2.Enabled = true;
                     button3.Enabled = true;
                     //**********************Search Highlight Search Box data in Study Now ************
@@ -1225,7 +1225,7 @@ namespace WinSearchQuran
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString());
+                MessageBox.Show(er.Message);
 
             }
         }
@@ -1246,7 +1246,7 @@ namespace WinSearchQuran
                     Urdu.Text = ds.Tables["tbl_ayaat"].Rows[rec][2].ToString();
                     English.Text = ds.Tables["tbl_ayaat"].Rows[rec][4].ToString();
                     string aay = ds.Tables["tbl_ayaat"].Rows[rec]["ayat_number"].ToString();
-                    this.textBox3.Text = "Current Aayat: "+ aay.ToString()  + "            Total Records: " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
+                    this.textBox3.Text = "Current Aayat: "+ aay + "            Total Records: " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
                     button1.Enabled = true;
                     //**********************Search Highlight Search Box data in Study Now ************
                     //Roman Urdu
@@ -1288,7 +1288,7 @@ namespace WinSearchQuran
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString());
+                MessageBox.Show(er.Message);
 
             }
 
@@ -1309,7 +1309,7 @@ namespace WinSearchQuran
                 Urdu.Text = ds.Tables["tbl_ayaat"].Rows[rec][2].ToString();
                 English.Text = ds.Tables["tbl_ayaat"].Rows[rec][4].ToString();
                 string aay = ds.Tables["tbl_ayaat"].Rows[rec]["ayat_number"].ToString();
-                this.textBox3.Text = "Current Aayat: "+ aay.ToString()  + "            Total Records: " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
+                this.textBox3.Text = "Current Aayat: "+ aay + "            Total Records: " + ds.Tables["tbl_ayaat"].Rows.Count.ToString();
 
                 //**********************Search Highlight Search Box data in Study Now ************
                 //Roman Urdu
@@ -1346,7 +1346,7 @@ namespace WinSearchQuran
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString());
+                MessageBox.Show(er.Message);
             }
         }
 
