@@ -205,32 +205,32 @@ namespace WinSearchQuran
                 DataTable dt = new DataTable();
                 da.Fill(dt);
 
-                Font fTmp1, fTmp, fTmp2;
-                fTmp1 = new Font(ArabicFont, ArabicSize);
-                fTmp = new Font(UrduFont, UrduSize);
-                fTmp2 = new Font(EngFont, EngSize);
+                Font fArabic, fUrdu, fEng;
+                fArabic = new Font(ArabicFont, ArabicSize);
+                fUrdu = new Font(UrduFont, UrduSize);
+                fEng = new Font(EngFont, EngSize);
                 CMain3.Clear();
 
                 // Appended text takes the selection formatting in effect at the end of the box, so
                 // font, alignment and colour are set before each AppendText.
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    CMain3.SelectionFont = fTmp;
+                    CMain3.SelectionFont = fUrdu;
                     CMain3.SelectionAlignment = HorizontalAlignment.Right;
                     CMain3.SelectionColor = Color.Blue;
                     // The columns are read by index in select-list order: 0 is AYAT_NUMBER, 1
                     // ARABICWO_AAYATNO, 2 MAFHOOM, 3 EXPOSITION.
                     CMain3.AppendText("\r\n" + dt.Rows[i][0].ToString() + ".  ");
 
-                    CMain3.SelectionFont = fTmp1;
+                    CMain3.SelectionFont = fArabic;
                     CMain3.SelectionAlignment = HorizontalAlignment.Right;
                     CMain3.AppendText("" + dt.Rows[i][1].ToString());
 
-                    CMain3.SelectionFont = fTmp;
+                    CMain3.SelectionFont = fUrdu;
                     CMain3.SelectionAlignment = HorizontalAlignment.Right;
                     CMain3.SelectionColor = Color.Black;
                     CMain3.AppendText("\r\n" + dt.Rows[i][0].ToString() + ".  " + dt.Rows[i][2].ToString() + "\r\n");
-                    CMain3.SelectionFont = fTmp2;
+                    CMain3.SelectionFont = fEng;
                     CMain3.SelectionAlignment = HorizontalAlignment.Left;
                     CMain3.SelectionColor = Color.Blue;
                     CMain3.AppendText("\r\n" + dt.Rows[i][3].ToString() + "\r\n");

@@ -14,9 +14,9 @@ namespace WinSearchQuran
         /// cites in dtAayat, and curRec, the zero-based index of the verse on screen.
         /// </summary>
         OleDbConnection con;
-        Font fon1 = new Font("Muhammadi Bold Font", 15);
-        Font fon2 = new Font("Alvi Nastaleeq", 18);
-        Font fon3 = new Font("Times New Roman", 15);
+        Font fonArabic = new Font("Muhammadi Bold Font", 15);
+        Font fonUrdu = new Font("Alvi Nastaleeq", 18);
+        Font fonEng = new Font("Times New Roman", 15);
         string[] ref_aayaat;
         int curRec;
         DataTable dtAayat;
@@ -88,7 +88,7 @@ namespace WinSearchQuran
                 dtrTopics.SelectCommand.Parameters.AddWithValue("@TAB_TOPICS", lstTopics.Text);
                 dtTabveeb = new DataTable();
                 dtrTopics.Fill(dtTabveeb);
-                MainBox.SelectionFont = fon2;
+                MainBox.SelectionFont = fonUrdu;
                 MainBox.SelectionColor = Color.Red;
                 MainBox.SelectionAlignment = HorizontalAlignment.Right;
                 // Only the first row is used, even if several rows share this topic name. With no
@@ -128,19 +128,19 @@ namespace WinSearchQuran
                     dtrAayat.Fill(dtAayat);
 
 
-                    rtbAayat1.SelectionFont = fon1;
+                    rtbAayat1.SelectionFont = fonArabic;
                     rtbAayat1.SelectionColor = Color.Red;
                     rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                     // If none of the references match a row, Rows[0] throws and the catch reports
                     // it.
                     rtbAayat1.AppendText(dtAayat.Rows[curRec]["ARABICWO_AAYATNO"].ToString());
-                    rtbAayat1.SelectionFont = fon2;
+                    rtbAayat1.SelectionFont = fonUrdu;
                     rtbAayat1.SelectionColor = Color.Black;
                     rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                     rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                    rtbAayat1.SelectionFont = fon3;
+                    rtbAayat1.SelectionFont = fonEng;
                     rtbAayat1.SelectionColor = Color.Blue;
                     rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                     rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -216,17 +216,17 @@ namespace WinSearchQuran
             {
                 rtbAayat1.Clear();
                 curRec++;
-                rtbAayat1.SelectionFont = fon1;
+                rtbAayat1.SelectionFont = fonArabic;
                 rtbAayat1.SelectionColor = Color.Red;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText(dtAayat.Rows[curRec]["ARABICWO_AAYATNO"].ToString());
-                rtbAayat1.SelectionFont = fon2;
+                rtbAayat1.SelectionFont = fonUrdu;
                 rtbAayat1.SelectionColor = Color.Black;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat1.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fonEng;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -245,17 +245,17 @@ namespace WinSearchQuran
                 rtbAayat1.Clear();
                 // For an empty table this gives -1, and the indexer throws into the catch.
                 curRec = (dtAayat.Rows.Count - 1);
-                rtbAayat1.SelectionFont = fon1;
+                rtbAayat1.SelectionFont = fonArabic;
                 rtbAayat1.SelectionColor = Color.Red;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText(dtAayat.Rows[curRec]["ARABICWO_AAYATNO"].ToString());
-                rtbAayat1.SelectionFont = fon2;
+                rtbAayat1.SelectionFont = fonUrdu;
                 rtbAayat1.SelectionColor = Color.Black;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat1.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fonEng;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -275,17 +275,17 @@ namespace WinSearchQuran
             {
                 rtbAayat1.Clear();
                 curRec--;
-                rtbAayat1.SelectionFont = fon1;
+                rtbAayat1.SelectionFont = fonArabic;
                 rtbAayat1.SelectionColor = Color.Red;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText(dtAayat.Rows[curRec]["ARABICWO_AAYATNO"].ToString());
-                rtbAayat1.SelectionFont = fon2;
+                rtbAayat1.SelectionFont = fonUrdu;
                 rtbAayat1.SelectionColor = Color.Black;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat1.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fonEng;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -325,17 +325,17 @@ namespace WinSearchQuran
             {
                 rtbAayat1.Clear();
                 curRec = 0;
-                rtbAayat1.SelectionFont = fon1;
+                rtbAayat1.SelectionFont = fonArabic;
                 rtbAayat1.SelectionColor = Color.Red;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText(dtAayat.Rows[curRec]["ARABICWO_AAYATNO"].ToString());
-                rtbAayat1.SelectionFont = fon2;
+                rtbAayat1.SelectionFont = fonUrdu;
                 rtbAayat1.SelectionColor = Color.Black;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat1.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fonEng;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -374,17 +374,17 @@ namespace WinSearchQuran
                 rtbAayat1.Clear();
                 // For an empty table this gives -1, and the indexer throws into the catch.
                 curRec = (dtAayat.Rows.Count - 1);
-                rtbAayat1.SelectionFont = fon1;
+                rtbAayat1.SelectionFont = fonArabic;
                 rtbAayat1.SelectionColor = Color.Red;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText(dtAayat.Rows[curRec]["ARABICWO_AAYATNO"].ToString());
-                rtbAayat1.SelectionFont = fon2;
+                rtbAayat1.SelectionFont = fonUrdu;
                 rtbAayat1.SelectionColor = Color.Black;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat1.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fonEng;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
@@ -447,17 +447,17 @@ namespace WinSearchQuran
             {
                 rtbAayat1.Clear();
                 curRec = 0;
-                rtbAayat1.SelectionFont = fon1;
+                rtbAayat1.SelectionFont = fonArabic;
                 rtbAayat1.SelectionColor = Color.Red;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText(dtAayat.Rows[curRec]["ARABICWO_AAYATNO"].ToString());
-                rtbAayat1.SelectionFont = fon2;
+                rtbAayat1.SelectionFont = fonUrdu;
                 rtbAayat1.SelectionColor = Color.Black;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Right;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["MAFHOOM"].ToString());
 
 
-                rtbAayat1.SelectionFont = fon3;
+                rtbAayat1.SelectionFont = fonEng;
                 rtbAayat1.SelectionColor = Color.Blue;
                 rtbAayat1.SelectionAlignment = HorizontalAlignment.Left;
                 rtbAayat1.AppendText("\n" + dtAayat.Rows[curRec]["EXPOSITION"].ToString());
