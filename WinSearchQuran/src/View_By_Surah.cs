@@ -72,8 +72,8 @@ namespace WinSearchQuran
         private Label lblLast;
         private Label lblSubjects;
         private Label lblHelp;
-        private Label label5;
-        private Label label6;
+        private Label SubjectsLabel;
+        private Label SearchLabel;
         private Label ViewLabel;
         private Label FileLabel;
         private ContextMenuStrip CM_File;
@@ -1364,12 +1364,12 @@ namespace WinSearchQuran
             CM_View.Show(Cursor.Position.X, Cursor.Position.Y);
         }
 
-        private void label6_MouseHover(object sender, EventArgs e)
+        private void SearchLabel_MouseHover(object sender, EventArgs e)
         {
             CM_Search.Show(Cursor.Position.X, Cursor.Position.Y);
         }
 
-        private void label5_MouseHover(object sender, EventArgs e)
+        private void SubjectsLabel_MouseHover(object sender, EventArgs e)
         {
             CM_Subjects.Show(Cursor.Position.X, Cursor.Position.Y);
         }
@@ -1496,8 +1496,8 @@ namespace WinSearchQuran
             this.lblLast = new System.Windows.Forms.Label();
             this.lblSubjects = new System.Windows.Forms.Label();
             this.lblHelp = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
+            this.SubjectsLabel = new System.Windows.Forms.Label();
+            this.SearchLabel = new System.Windows.Forms.Label();
             this.ViewLabel = new System.Windows.Forms.Label();
             this.FileLabel = new System.Windows.Forms.Label();
             this.CM_File = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -2132,30 +2132,30 @@ namespace WinSearchQuran
             this.lblHelp.Text = "                ";
             this.lblHelp.MouseHover += new System.EventHandler(this.lblHelp_MouseHover);
             // 
-            // label5
+            // SubjectsLabel
             // 
-            this.label5.AutoSize = true;
-            this.label5.BackColor = System.Drawing.Color.Transparent;
-            this.label5.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label5.ForeColor = System.Drawing.Color.White;
-            this.label5.Location = new System.Drawing.Point(394, 121);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(62, 16);
-            this.label5.TabIndex = 99;
-            this.label5.Text = "Subjects";
-            this.label5.MouseHover += new System.EventHandler(this.label5_MouseHover);
+            this.SubjectsLabel.AutoSize = true;
+            this.SubjectsLabel.BackColor = System.Drawing.Color.Transparent;
+            this.SubjectsLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SubjectsLabel.ForeColor = System.Drawing.Color.White;
+            this.SubjectsLabel.Location = new System.Drawing.Point(394, 121);
+            this.SubjectsLabel.Name = "SubjectsLabel";
+            this.SubjectsLabel.Size = new System.Drawing.Size(62, 16);
+            this.SubjectsLabel.TabIndex = 99;
+            this.SubjectsLabel.Text = "Subjects";
+            this.SubjectsLabel.MouseHover += new System.EventHandler(this.SubjectsLabel_MouseHover);
             // 
-            // label6
+            // SearchLabel
             // 
-            this.label6.AutoSize = true;
-            this.label6.BackColor = System.Drawing.Color.Transparent;
-            this.label6.ForeColor = System.Drawing.Color.Transparent;
-            this.label6.Location = new System.Drawing.Point(428, 103);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(37, 13);
-            this.label6.TabIndex = 98;
-            this.label6.Text = "          ";
-            this.label6.MouseHover += new System.EventHandler(this.label6_MouseHover);
+            this.SearchLabel.AutoSize = true;
+            this.SearchLabel.BackColor = System.Drawing.Color.Transparent;
+            this.SearchLabel.ForeColor = System.Drawing.Color.Transparent;
+            this.SearchLabel.Location = new System.Drawing.Point(428, 103);
+            this.SearchLabel.Name = "SearchLabel";
+            this.SearchLabel.Size = new System.Drawing.Size(37, 13);
+            this.SearchLabel.TabIndex = 98;
+            this.SearchLabel.Text = "          ";
+            this.SearchLabel.MouseHover += new System.EventHandler(this.SearchLabel_MouseHover);
             // 
             // ViewLabel
             // 
@@ -2349,8 +2349,8 @@ namespace WinSearchQuran
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(1016, 734);
             this.Controls.Add(this.lblHelp);
-            this.Controls.Add(this.label5);
-            this.Controls.Add(this.label6);
+            this.Controls.Add(this.SubjectsLabel);
+            this.Controls.Add(this.SearchLabel);
             this.Controls.Add(this.ViewLabel);
             this.Controls.Add(this.FileLabel);
             this.Controls.Add(this.btnEng);
